@@ -1,0 +1,32 @@
+namespace Tekla.Technology.Akit.Ail
+{
+	using Tekla.Technology.Akit.Internal.Ail;
+	
+	public class DnddatatypeIndexer
+	{
+		private int _id;
+		private string _attr;
+		
+		public DnddatatypeIndexer(int id, string attr)
+		{
+			_id = id;
+			_attr = attr;
+		}
+		
+		/// <summary>
+		/// Entries are stored as member names. A native string that matches no Dnddatatype name
+		/// reads back as the enum cast from -1.
+		/// </summary>
+		public Tekla.Technology.Akit.Ail.Dnddatatype this[int i]
+		{
+			get
+			{
+				string str = HelperFunctions.GetStringNr(_id, _attr, i);
+				foreach(Tekla.Technology.Akit.Ail.Dnddatatype val in System.Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Dnddatatype)))
+					if (val.ToString().Equals(str)) return val;
+				return (Tekla.Technology.Akit.Ail.Dnddatatype)(-1);
+			}
+			set { HelperFunctions.SetStringNr(_id, _attr, i, value.ToString()); }
+		}
+	}
+}
