@@ -21,6 +21,7 @@ namespace Tekla.Technology.Akit.Ail
     }
     public enum Attachx : int
     {
+        UNDEFINED = -1,
         CENTER = 0,
         BOTH = 1,
         LEFT = 2,
@@ -28,6 +29,7 @@ namespace Tekla.Technology.Akit.Ail
     }
     public enum Attachy : int
     {
+        UNDEFINED = -1,
         CENTER = 0,
         BOTH = 1,
         UP = 2,
@@ -39,6 +41,7 @@ namespace Tekla.Technology.Akit.Ail
     /// </summary>
     public enum Boolean : int
     {
+        UNDEFINED = -1,
         FALSE = 0,
         TRUE = 1
     }
@@ -175,6 +178,7 @@ namespace Tekla.Technology.Akit.Ail
     }
     public enum Font : int
     {
+        UNDEFINED = -1,
         VARIABLE = 0,
         SMALLVARIABLE = 1,
         FIXED = 2,
@@ -207,6 +211,7 @@ namespace Tekla.Technology.Akit.Ail
     }
     public enum Menuclass : int
     {
+        UNDEFINED = -1,
         DEFAULT = 0,
         HELP = 1
     }
@@ -267,6 +272,7 @@ namespace Tekla.Technology.Akit.Ail
     }
     public enum Selection : int
     {
+        UNDEFINED = -1,
         SINGLE = 0,
         MULTIPLE = 1,
         EXTENDED = 2

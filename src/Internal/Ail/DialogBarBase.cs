@@ -1,7 +1,6 @@
 using System;
 using Tekla.Technology.Akit;
 using Tekla.Technology.Akit.Ail;
-using Tekla.Technology.Akit.IScript;
 
 namespace Tekla.Technology.Akit.Internal.Ail
 {
@@ -18,14 +17,14 @@ namespace Tekla.Technology.Akit.Internal.Ail
 		{
 			get {
 				// The stored text is matched exactly against the Attach member names; an unmatched
-				// value reads as TOP, the same fallback used in ToolBarBase.
+				// value reads as UP, the same fallback used in ToolBarBase.
 				string strEnum = HelperFunctions.GetString(_id, "ATTACH");
 				foreach (Tekla.Technology.Akit.Ail.Attach bVal in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Attach)))
 				{
 					if (bVal.ToString().Equals(strEnum))
 						return bVal;
 				}
-				return Tekla.Technology.Akit.Ail.Attach.TOP; 
+				return Tekla.Technology.Akit.Ail.Attach.UP; 
 			}
 			set {
 				HelperFunctions.SetString(_id, "ATTACH" , value.ToString());
@@ -85,7 +84,7 @@ namespace Tekla.Technology.Akit.Internal.Ail
 						return bVal;
 				}
 				// An unrecognised value reads as False, so such a bar reports itself as floating.
-				return Tekla.Technology.Akit.Ail.Boolean.False; 
+				return Tekla.Technology.Akit.Ail.Boolean.FALSE; 
 			}
 			set {
 				HelperFunctions.SetString(_id, "DOCKED" , value.ToString());
@@ -101,7 +100,7 @@ namespace Tekla.Technology.Akit.Internal.Ail
 					if (bVal.ToString().Equals(strEnum))
 						return bVal;
 				}
-				return Tekla.Technology.Akit.Ail.Boolean.False; 
+				return Tekla.Technology.Akit.Ail.Boolean.FALSE; 
 			}
 			set {
 				HelperFunctions.SetString(_id, "DOCKABLE" , value.ToString());
@@ -118,7 +117,7 @@ namespace Tekla.Technology.Akit.Internal.Ail
 						return bVal;
 				}
 				// An unrecognised value reads as False, which is the same as hidden.
-				return Tekla.Technology.Akit.Ail.Boolean.False; 
+				return Tekla.Technology.Akit.Ail.Boolean.FALSE; 
 			}
 			set {
 				HelperFunctions.SetString(_id, "VISIBLE" , value.ToString());

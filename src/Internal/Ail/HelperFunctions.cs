@@ -29,12 +29,12 @@ namespace Tekla.Technology.Akit.Internal.Ail
 
 		public static void SetInt(int id, string attr, int val)
 		{
-			 C.dao_setattributes(id, attr, val);
+			 C.dao_setattributes(id, attr, val, 0);
 		}
 
 		public static void SetIntNr(int id, string attr, int index, int val)
 		{
-			 C.dao_setattributes(id, "DAK_ATTRIBUTENR", index, attr, val);
+			 C.dao_setattributes(id, "DAK_ATTRIBUTENR", index, attr, val, 0);
 		}
 
 		public static double GetDouble(int id, string attr)
@@ -53,12 +53,12 @@ namespace Tekla.Technology.Akit.Internal.Ail
 
 		public static void SetDouble(int id, string attr, double val)
 		{
-			 C.dao_setattributes(id, attr, val);
+			 C.dao_setattributes(id, attr, val, 0);
 		}
 
 		public static void SetDoubleNr(int id, string attr, int index, double val)
 		{
-			 C.dao_setattributes(id, "DAK_ATTRIBUTENR", index, attr, val);
+			 C.dao_setattributes(id, "DAK_ATTRIBUTENR", index, attr, val, 0);
 		}
 
 		public static string GetString(int id, string attr)
@@ -78,11 +78,11 @@ namespace Tekla.Technology.Akit.Internal.Ail
 
 		public static void SetString(int id, string attr, string val)
 		{
-			 C.dao_setattributes(id, attr, val);
+			 C.dao_setattributes(id, attr, val, 0);
 		}
 		public static void SetStringNr(int id, string attr, int index, string val)
 		{
-			C.dao_setattributes(id, "DAK_ATTRIBUTENR", index, attr, val);
+			C.dao_setattributes(id, "DAK_ATTRIBUTENR", index, attr, val, 0);
 		}
 	}
 }

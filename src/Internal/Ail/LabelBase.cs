@@ -1,7 +1,6 @@
 using System;
 using Tekla.Technology.Akit;
 using Tekla.Technology.Akit.Ail;
-using Tekla.Technology.Akit.IScript;
 
 namespace Tekla.Technology.Akit.Internal.Ail
 {
@@ -48,7 +47,7 @@ namespace Tekla.Technology.Akit.Internal.Ail
 					if (bVal.ToString().Equals(strEnum))
 						return bVal;
 				}
-				return Tekla.Technology.Akit.Ail.Boolean.False; 
+				return Tekla.Technology.Akit.Ail.Boolean.FALSE; 
 			}
 			set {
 				// Writes the enum member name, the same text the getter matches, so a value
@@ -66,7 +65,7 @@ namespace Tekla.Technology.Akit.Internal.Ail
 					if (bVal.ToString().Equals(strEnum))
 						return bVal;
 				}
-				return Tekla.Technology.Akit.Ail.Boolean.False; 
+				return Tekla.Technology.Akit.Ail.Boolean.FALSE; 
 			}
 			set {
 				HelperFunctions.SetString(_id, "EXPANDY" , value.ToString());
@@ -82,9 +81,8 @@ namespace Tekla.Technology.Akit.Internal.Ail
 					if (bVal.ToString().Equals(strEnum))
 						return bVal;
 				}
-				// Falls back to None when the stored text matches no Attachx member, so an
-				// unrecognised value is reported as no attachment.
-				return Tekla.Technology.Akit.Ail.Attachx.None; 
+				// Falls back to UNDEFINED when the stored text matches no Attachx member.
+				return Tekla.Technology.Akit.Ail.Attachx.UNDEFINED; 
 			}
 			set {
 				HelperFunctions.SetString(_id, "ATTACHX" , value.ToString());
@@ -100,7 +98,7 @@ namespace Tekla.Technology.Akit.Internal.Ail
 					if (bVal.ToString().Equals(strEnum))
 						return bVal;
 				}
-				return Tekla.Technology.Akit.Ail.Attachy.None; 
+				return Tekla.Technology.Akit.Ail.Attachy.UNDEFINED; 
 			}
 			set {
 				HelperFunctions.SetString(_id, "ATTACHY" , value.ToString());
@@ -126,7 +124,7 @@ namespace Tekla.Technology.Akit.Internal.Ail
 					if (bVal.ToString().Equals(strEnum))
 						return bVal;
 				}
-				return Tekla.Technology.Akit.Ail.Boolean.False; 
+				return Tekla.Technology.Akit.Ail.Boolean.FALSE; 
 			}
 			set {
 				HelperFunctions.SetString(_id, "RESIZE" , value.ToString());
@@ -172,9 +170,9 @@ namespace Tekla.Technology.Akit.Internal.Ail
 					if (bVal.ToString().Equals(strEnum))
 						return bVal;
 				}
-				// Falls back to Left when the stored text matches no member, so a test cannot tell
-				// an unknown alignment from a real Left.
-				return Tekla.Technology.Akit.Ail.Alignx.Left; 
+				// Falls back to LEFT when the stored text matches no member, so a test cannot tell
+				// an unknown alignment from a real LEFT.
+				return Tekla.Technology.Akit.Ail.Alignx.LEFT; 
 			}
 			set {
 				HelperFunctions.SetString(_id, "ALIGNX" , value.ToString());
@@ -259,8 +257,8 @@ namespace Tekla.Technology.Akit.Internal.Ail
 					if (bVal.ToString().Equals(strEnum))
 						return bVal;
 				}
-				// Falls back to SYSTEM when the stored font name matches no Font member.
-				return Tekla.Technology.Akit.Ail.Font.SYSTEM; 
+				// Falls back to UNDEFINED when the stored font name matches no Font member.
+				return Tekla.Technology.Akit.Ail.Font.UNDEFINED; 
 			}
 			set {
 				HelperFunctions.SetString(_id, "FONT" , value.ToString());
@@ -292,7 +290,7 @@ namespace Tekla.Technology.Akit.Internal.Ail
 					if (bVal.ToString().Equals(strEnum))
 						return bVal;
 				}
-				return Tekla.Technology.Akit.Ail.Boolean.False; 
+				return Tekla.Technology.Akit.Ail.Boolean.FALSE; 
 			}
 			set {
 				HelperFunctions.SetString(_id, "SENSITIVE" , value.ToString());
@@ -308,7 +306,7 @@ namespace Tekla.Technology.Akit.Internal.Ail
 					if (bVal.ToString().Equals(strEnum))
 						return bVal;
 				}
-				return Tekla.Technology.Akit.Ail.Boolean.False; 
+				return Tekla.Technology.Akit.Ail.Boolean.FALSE; 
 			}
 			set {
 				HelperFunctions.SetString(_id, "MANAGED" , value.ToString());

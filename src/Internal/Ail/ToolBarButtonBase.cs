@@ -1,7 +1,6 @@
 using System;
 using Tekla.Technology.Akit;
 using Tekla.Technology.Akit.Ail;
-using Tekla.Technology.Akit.IScript;
 
 namespace Tekla.Technology.Akit.Internal.Ail
 {

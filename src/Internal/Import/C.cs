@@ -678,8 +678,22 @@ namespace Tekla.Technology.Akit.Internal.Import
         /// </summary>
         [DllImport("dakit.dll", EntryPoint="dao_getattributes", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         public static extern dak_error_t dao_getattributes(int objectid, string attrnr, int index, string attr, out int val, int nullValue);
+        [DllImport("dakit.dll", EntryPoint="dao_getattributes", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
+        public static extern dak_error_t dao_getattributes(int objectid, string attrnr, int index, string attr, out double val, int nullValue);
+        [DllImport("dakit.dll", EntryPoint="dao_getattributes", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
+        public static extern dak_error_t dao_getattributes(int objectid, string attrnr, int index, string attr, out IntPtr ptr, int nullValue);
+        [DllImport("dakit.dll", EntryPoint="dao_setattributes", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
+        public static extern dak_error_t dao_setattributes(int objectid, string attr, int val, int nullValue);
+        [DllImport("dakit.dll", EntryPoint="dao_setattributes", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
+        public static extern dak_error_t dao_setattributes(int objectid, string attr, double val, int nullValue);
         [DllImport("dakit.dll", EntryPoint="dao_setattributes", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
         public static extern dak_error_t dao_setattributes(int objectid, string attr, string text, int nullValue);
+        [DllImport("dakit.dll", EntryPoint="dao_setattributes", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
+        public static extern dak_error_t dao_setattributes(int objectid, string attrnr, int index, string attr, int val, int nullValue);
+        [DllImport("dakit.dll", EntryPoint="dao_setattributes", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
+        public static extern dak_error_t dao_setattributes(int objectid, string attrnr, int index, string attr, double val, int nullValue);
+        [DllImport("dakit.dll", EntryPoint="dao_setattributes", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
+        public static extern dak_error_t dao_setattributes(int objectid, string attrnr, int index, string attr, string text, int nullValue);
         [DllImport("dakit.dll", EntryPoint="dao_getobjectname", CallingConvention=CallingConvention.Cdecl)]
         public static extern dak_error_t dao_getobjectname(int objectid, ref StringBuilder pname);
         [DllImport("dakit.dll", EntryPoint="dao_getobjectparent", CharSet=CharSet.Ansi, CallingConvention=CallingConvention.Cdecl)]
