@@ -1,9 +1,10 @@
 namespace Tekla.Technology.Akit.Internal.Import
 {
 	using System;
+	using System.Runtime.InteropServices;
 
 	/*! Entry point to initialize application function type */
-	public delegate void DaApplicationInitFPtr_t (int argc, String[] argv);
+	public delegate void DaApplicationInitFPtr_t (int argc, [MarshalAs(UnmanagedType.LPArray, ArraySubType = UnmanagedType.LPStr, SizeParamIndex = 0)] String[] argv);
 	/*! Work area callback function type */
 	public delegate void DaScrollFPtr_t (String workarea, int reason);
 	/*! World callback function type */
