@@ -18,7 +18,9 @@ public class StartTests
         };
         using (Process program = Process.Start(start))
         {
-            string stderr = program.StandardError.ReadToEnd();
+            // Mono's WinForms declares Xlib's XSetLocaleModifiers as returning bool, so about one run
+            // in 16 the pointer it returns reads as false: Mono then prints this line and goes on.
+            string stderr = program.StandardError.ReadToEnd().Replace("Could not set X locale modifiers\n", "");
             program.WaitForExit();
             Assert.Equal("", stderr);
             Assert.Equal(0, program.ExitCode);
