@@ -44,12 +44,16 @@ public class AttributeTests
         var colors = new ColorsBase(host_createobject("COLORS"));
         colors.Colorred[2] = 0.5;
         colors.Colorred[3] = 1.0;
+        var input = new InputBase(host_createobject("INPUT"));
+        input.SetCursor(CursorCursorevent.DRAG1, CursorCursortype.RUBBERBOX, 0);
 
         Assert.Equal(Disable.COMMAND, state.Disable[0]);
         Assert.Equal(Disable.FIELDGROUP, state.Disable[1]);
         Assert.Equal("okButton", state.Disablefield[1]);
         Assert.Equal(0.5, colors.Colorred[2]);
         Assert.Equal(1.0, colors.Colorred[3]);
+        Assert.Equal("RUBBERBOX", input.Cursortype[0]);
+        Assert.Equal("DRAG1", input.Cursorevent[0]);
     }
 
     [Fact]

@@ -12,9 +12,9 @@ namespace Tekla.Technology.Akit.Internal.Ail
     private int _id;
     public Tekla.Technology.Akit.Ail.EventIndexer
     Event;
-    public Tekla.Technology.Akit.Ail.IntIndexer
+    public Tekla.Technology.Akit.Ail.StringIndexer
     Cursortype;
-    public Tekla.Technology.Akit.Ail.IntIndexer
+    public Tekla.Technology.Akit.Ail.StringIndexer
     Cursorevent;
     public Tekla.Technology.Akit.Ail.StringIndexer
     World;
@@ -84,8 +84,8 @@ namespace Tekla.Technology.Akit.Internal.Ail
       // addressing the previous record.
       set  { _id = value;
               Event = new Tekla.Technology.Akit.Ail.EventIndexer( value, "EVENT" );
-              Cursortype = new Tekla.Technology.Akit.Ail.IntIndexer( value, "CURSORTYPE" );
-              Cursorevent = new Tekla.Technology.Akit.Ail.IntIndexer( value, "CURSOREVENT" );
+              Cursortype = new Tekla.Technology.Akit.Ail.StringIndexer( value, "CURSORTYPE" );
+              Cursorevent = new Tekla.Technology.Akit.Ail.StringIndexer( value, "CURSOREVENT" );
               World = new Tekla.Technology.Akit.Ail.StringIndexer( value, "WORLD" ); }
     }
     /// <summary>
