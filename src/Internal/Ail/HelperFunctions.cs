@@ -23,7 +23,7 @@ namespace Tekla.Technology.Akit.Internal.Ail
 			int val;
 			  // List attributes are passed through DAK_ATTRIBUTENR, with the index placed ahead of
 			  // the actual attribute name.
-			  C.dao_getattributes(id, "DAK_ATTRIBUTENR", index, attr, out val, 0);
+			  C.dao_getattributes(id, C.DAK_ATTRIBUTENR, index, attr, out val, 0);
 			return val;
 		}
 
@@ -34,7 +34,7 @@ namespace Tekla.Technology.Akit.Internal.Ail
 
 		public static void SetIntNr(int id, string attr, int index, int val)
 		{
-			 C.dao_setattributes(id, "DAK_ATTRIBUTENR", index, attr, val, 0);
+			 C.dao_setattributes(id, C.DAK_ATTRIBUTENR, index, attr, val, 0);
 		}
 
 		public static double GetDouble(int id, string attr)
@@ -47,7 +47,7 @@ namespace Tekla.Technology.Akit.Internal.Ail
 		public static double GetDoubleNr(int id, string attr, int index)
 		{
 			double val;
-			  C.dao_getattributes(id, "DAK_ATTRIBUTENR", index, attr, out val, 0);
+			  C.dao_getattributes(id, C.DAK_ATTRIBUTENR, index, attr, out val, 0);
 			return val;
 		}
 
@@ -58,13 +58,13 @@ namespace Tekla.Technology.Akit.Internal.Ail
 
 		public static void SetDoubleNr(int id, string attr, int index, double val)
 		{
-			 C.dao_setattributes(id, "DAK_ATTRIBUTENR", index, attr, val, 0);
+			 C.dao_setattributes(id, C.DAK_ATTRIBUTENR, index, attr, val, 0);
 		}
 
 		public static string GetString(int id, string attr)
 		{
 			IntPtr val;
-			  C.dao_getattributes(id, attr, out val, (int)0);
+			  C.dao_getattributes(id, attr, out val, 0);
 			  // PtrToStringAnsi copies the native ANSI text into a new managed string and returns
 			  // null for a zero pointer.
 			  return Marshal.PtrToStringAnsi(val);
@@ -72,7 +72,7 @@ namespace Tekla.Technology.Akit.Internal.Ail
 		public static string GetStringNr(int id, string attr, int index)
 		{
 			IntPtr val;
-			  C.dao_getattributes(id, "DAK_ATTRIBUTENR", index, attr, out val, (int)0);
+			  C.dao_getattributes(id, C.DAK_ATTRIBUTENR, index, attr, out val, 0);
 			  return Marshal.PtrToStringAnsi(val);
 		}
 
@@ -82,7 +82,7 @@ namespace Tekla.Technology.Akit.Internal.Ail
 		}
 		public static void SetStringNr(int id, string attr, int index, string val)
 		{
-			C.dao_setattributes(id, "DAK_ATTRIBUTENR", index, attr, val, 0);
+			C.dao_setattributes(id, C.DAK_ATTRIBUTENR, index, attr, val, 0);
 		}
 	}
 }
