@@ -24,7 +24,7 @@ namespace Tekla.Technology.Akit.Internal.Ail
         /// Gets or sets the type.
         /// </summary>
         /// <value>The type.</value>
-        public Type Type { get { string a = HelperFunctions.GetString(this._id, "TYPE"); foreach (Type b in System.Enum.GetValues(typeof(Type))) { if (b.ToString().Equals(a)) { return b; }} return (Type)(-1); } set { HelperFunctions.SetString(this._id, "TYPE", value.ToString()); } }
+        public Type Type { get { string str = HelperFunctions.GetString(this._id, "TYPE"); foreach (Type val in System.Enum.GetValues(typeof(Type))) { if (val.ToString().Equals(str)) { return val; }} return (Type)(-1); } set { HelperFunctions.SetString(this._id, "TYPE", value.ToString()); } }
         /// <summary>
         /// Gets or sets the length.
         /// </summary>
@@ -39,7 +39,7 @@ namespace Tekla.Technology.Akit.Internal.Ail
         /// Gets or sets the resize.
         /// </summary>
         /// <value>The resize.</value>
-        public Boolean Resize { get { string a = HelperFunctions.GetString(this._id, "RESIZE"); foreach (Boolean b in System.Enum.GetValues(typeof(Boolean))) { if (b.ToString().Equals(a)) { return b; }} return (Boolean)(-1); } set { HelperFunctions.SetString(this._id, "RESIZE", value.ToString()); } }
+        public Boolean Resize { get { string str = HelperFunctions.GetString(this._id, "RESIZE"); foreach (Boolean val in System.Enum.GetValues(typeof(Boolean))) { if (val.ToString().Equals(str)) { return val; }} return (Boolean)(-1); } set { HelperFunctions.SetString(this._id, "RESIZE", value.ToString()); } }
         /// <summary>
         /// Gets or sets the bitmap.
         /// </summary>
@@ -59,27 +59,27 @@ namespace Tekla.Technology.Akit.Internal.Ail
         /// Gets or sets the expandx.
         /// </summary>
         /// <value>The expandx.</value>
-        public Boolean Expandx { get { string a = HelperFunctions.GetString(this._id, "EXPANDX"); foreach (Boolean b in System.Enum.GetValues(typeof(Boolean))) { if (b.ToString().Equals(a)) { return b; }} return (Boolean)(-1); } set { HelperFunctions.SetString(this._id, "EXPANDX", value.ToString()); } }
+        public Boolean Expandx { get { string str = HelperFunctions.GetString(this._id, "EXPANDX"); foreach (Boolean val in System.Enum.GetValues(typeof(Boolean))) { if (val.ToString().Equals(str)) { return val; }} return (Boolean)(-1); } set { HelperFunctions.SetString(this._id, "EXPANDX", value.ToString()); } }
         /// <summary>
         /// Gets or sets the expandy.
         /// </summary>
         /// <value>The expandy.</value>
-        public Boolean Expandy { get { string a = HelperFunctions.GetString(this._id, "EXPANDY"); foreach (Boolean b in System.Enum.GetValues(typeof(Boolean))) { if (b.ToString().Equals(a)) { return b; }} return (Boolean)(-1); } set { HelperFunctions.SetString(this._id, "EXPANDY", value.ToString()); } }
+        public Boolean Expandy { get { string str = HelperFunctions.GetString(this._id, "EXPANDY"); foreach (Boolean val in System.Enum.GetValues(typeof(Boolean))) { if (val.ToString().Equals(str)) { return val; }} return (Boolean)(-1); } set { HelperFunctions.SetString(this._id, "EXPANDY", value.ToString()); } }
         /// <summary>
         /// Gets or sets the attachx.
         /// </summary>
         /// <value>The attachx.</value>
-        public Attachx Attachx { get { string a = HelperFunctions.GetString(this._id, "ATTACHX"); foreach (Attachx b in System.Enum.GetValues(typeof(Attachx))) { if (b.ToString().Equals(a)) { return b; }} return (Attachx)(-1); } set { HelperFunctions.SetString(this._id, "ATTACHX", value.ToString()); } }
+        public Attachx Attachx { get { string str = HelperFunctions.GetString(this._id, "ATTACHX"); foreach (Attachx val in System.Enum.GetValues(typeof(Attachx))) { if (val.ToString().Equals(str)) { return val; }} return (Attachx)(-1); } set { HelperFunctions.SetString(this._id, "ATTACHX", value.ToString()); } }
         /// <summary>
         /// Gets or sets the attachy.
         /// </summary>
         /// <value>The attachy.</value>
-        public Attachy Attachy { get { string a = HelperFunctions.GetString(this._id, "ATTACHY"); foreach (Attachy b in System.Enum.GetValues(typeof(Attachy))) { if (b.ToString().Equals(a)) { return b; }} return (Attachy)(-1); } set { HelperFunctions.SetString(this._id, "ATTACHY", value.ToString()); } }
+        public Attachy Attachy { get { string str = HelperFunctions.GetString(this._id, "ATTACHY"); foreach (Attachy val in System.Enum.GetValues(typeof(Attachy))) { if (val.ToString().Equals(str)) { return val; }} return (Attachy)(-1); } set { HelperFunctions.SetString(this._id, "ATTACHY", value.ToString()); } }
         /// <summary>
         /// Gets or sets the font.
         /// </summary>
         /// <value>The font.</value>
-        public Font Font { get { string a = HelperFunctions.GetString(this._id, "FONT"); foreach (Font b in System.Enum.GetValues(typeof(Font))) { if (b.ToString().Equals(a)) { return b; }} return (Font)(-1); } set { HelperFunctions.SetString(this._id, "FONT", value.ToString()); } }
+        public Font Font { get { string str = HelperFunctions.GetString(this._id, "FONT"); foreach (Font val in System.Enum.GetValues(typeof(Font))) { if (val.ToString().Equals(str)) { return val; }} return (Font)(-1); } set { HelperFunctions.SetString(this._id, "FONT", value.ToString()); } }
         /// <summary>
         /// Gets or sets the callbackparameter.
         /// </summary>
@@ -104,7 +104,7 @@ namespace Tekla.Technology.Akit.Internal.Ail
         /// Gets or sets the flags.
         /// </summary>
         /// <value>The flags.</value>
-        public Flags Flags { get { string a = HelperFunctions.GetString(this._id, "FLAGS"); foreach (Flags b in System.Enum.GetValues(typeof(Flags))) { if (b.ToString().Equals(a)) { return b; }} return (Flags)(-1); } set { HelperFunctions.SetString(this._id, "FLAGS", value.ToString()); } }
+        public Flags Flags { get { string str = HelperFunctions.GetString(this._id, "FLAGS"); foreach (Flags val in System.Enum.GetValues(typeof(Flags))) { if (val.ToString().Equals(str)) { return val; }} return (Flags)(-1); } set { HelperFunctions.SetString(this._id, "FLAGS", value.ToString()); } }
         /// <summary>
         /// Gets or sets the columns.
         /// </summary>
@@ -192,7 +192,7 @@ namespace Tekla.Technology.Akit.Internal.Ail
         /// Gets or sets the default.
         /// </summary>
         /// <value>The default.</value>
-        public Onoff Default { get { string a = HelperFunctions.GetString(this._id, "DEFAULT"); foreach (Onoff b in System.Enum.GetValues(typeof(Onoff))) { if (b.ToString().Equals(a)) { return b; }} return (Onoff)(-1); } set { HelperFunctions.SetString(this._id, "DEFAULT", value.ToString()); } }
+        public Onoff Default { get { string str = HelperFunctions.GetString(this._id, "DEFAULT"); foreach (Onoff val in System.Enum.GetValues(typeof(Onoff))) { if (val.ToString().Equals(str)) { return val; }} return (Onoff)(-1); } set { HelperFunctions.SetString(this._id, "DEFAULT", value.ToString()); } }
         /// <summary>
         /// Sets the values.
         /// </summary>
@@ -277,17 +277,17 @@ namespace Tekla.Technology.Akit.Internal.Ail
         /// Gets or sets the enabled.
         /// </summary>
         /// <value>The enabled.</value>
-        public Boolean Enabled { get { string a = HelperFunctions.GetString(this._id, "SENSITIVE"); foreach (Boolean b in System.Enum.GetValues(typeof(Boolean))) { if (b.ToString().Equals(a)) { return b; }} return (Boolean)(-1); } set { HelperFunctions.SetString(this._id, "SENSITIVE", value.ToString()); } }
+        public Boolean Enabled { get { string str = HelperFunctions.GetString(this._id, "SENSITIVE"); foreach (Boolean val in System.Enum.GetValues(typeof(Boolean))) { if (val.ToString().Equals(str)) { return val; }} return (Boolean)(-1); } set { HelperFunctions.SetString(this._id, "SENSITIVE", value.ToString()); } }
         /// <summary>
         /// Gets or sets the managed.
         /// </summary>
         /// <value>The managed.</value>
-        public Boolean Managed { get { string a = HelperFunctions.GetString(this._id, "MANAGED"); foreach (Boolean b in System.Enum.GetValues(typeof(Boolean))) { if (b.ToString().Equals(a)) { return b; }} return (Boolean)(-1); } set { HelperFunctions.SetString(this._id, "MANAGED", value.ToString()); } }
+        public Boolean Managed { get { string str = HelperFunctions.GetString(this._id, "MANAGED"); foreach (Boolean val in System.Enum.GetValues(typeof(Boolean))) { if (val.ToString().Equals(str)) { return val; }} return (Boolean)(-1); } set { HelperFunctions.SetString(this._id, "MANAGED", value.ToString()); } }
         /// <summary>
         /// Gets or sets the required.
         /// </summary>
         /// <value>The required.</value>
-        public Boolean Required { get { string a = HelperFunctions.GetString(this._id, "REQUIRED"); foreach (Boolean b in System.Enum.GetValues(typeof(Boolean))) { if (b.ToString().Equals(a)) { return b; }} return (Boolean)(-1); } set { HelperFunctions.SetString(this._id, "REQUIRED", value.ToString()); } }
+        public Boolean Required { get { string str = HelperFunctions.GetString(this._id, "REQUIRED"); foreach (Boolean val in System.Enum.GetValues(typeof(Boolean))) { if (val.ToString().Equals(str)) { return val; }} return (Boolean)(-1); } set { HelperFunctions.SetString(this._id, "REQUIRED", value.ToString()); } }
         /// <summary>
         /// Gets or sets the tool tip.
         /// </summary>

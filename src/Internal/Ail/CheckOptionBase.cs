@@ -58,7 +58,7 @@ namespace Tekla.Technology.Akit.Internal.Ail
         /// Gets or sets the state.
         /// </summary>
         /// <value>The state.</value>
-        public Onoff State { get { string a = HelperFunctions.GetString(this._id, "STATE"); foreach (Onoff b in System.Enum.GetValues(typeof(Onoff))) { if (b.ToString().Equals(a)) { return b; }} return (Onoff)(-1); } set { HelperFunctions.SetString(this._id, "STATE", value.ToString()); } }
+        public Onoff State { get { string str = HelperFunctions.GetString(this._id, "STATE"); foreach (Onoff val in System.Enum.GetValues(typeof(Onoff))) { if (val.ToString().Equals(str)) { return val; }} return (Onoff)(-1); } set { HelperFunctions.SetString(this._id, "STATE", value.ToString()); } }
         /// <summary>
         /// Gets or sets the userdata.
         /// </summary>

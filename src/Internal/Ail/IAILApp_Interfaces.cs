@@ -46,9 +46,9 @@ namespace Tekla.Technology.Akit.Internal.Ail
                 // Matching is an exact, case-sensitive name comparison. A stored value in another
                 // case, with padding or holding a number matches no member and falls through to
                 // -1.
-                foreach (Tekla.Technology.Akit.Ail.Type foo in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Type)))
-                    if (foo.ToString().Equals(returnValue))
-                        return foo;
+                foreach (Tekla.Technology.Akit.Ail.Type val in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Type)))
+                    if (val.ToString().Equals(returnValue))
+                        return val;
                 // -1 marks "unset or unrecognised". It is returned even if the enum defines no
                 // member with that value, so callers must check for it before using the result as
                 // a real member.
@@ -83,9 +83,9 @@ namespace Tekla.Technology.Akit.Internal.Ail
         {
             get {
                 string returnValue = HelperFunctions.GetString(_id, "EXPANDX");
-                foreach (Tekla.Technology.Akit.Ail.Boolean foo in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Boolean)))
-                    if (foo.ToString().Equals(returnValue))
-                        return foo;
+                foreach (Tekla.Technology.Akit.Ail.Boolean val in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Boolean)))
+                    if (val.ToString().Equals(returnValue))
+                        return val;
                 return (Tekla.Technology.Akit.Ail.Boolean) (-1);
             }
             set { HelperFunctions.SetString(_id, "EXPANDX", value.ToString()); }
@@ -96,9 +96,9 @@ namespace Tekla.Technology.Akit.Internal.Ail
             get
             {
                 string returnValue = HelperFunctions.GetString(_id, "EXPANDY");
-                foreach (Tekla.Technology.Akit.Ail.Boolean foo in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Boolean)))
-                    if (foo.ToString().Equals(returnValue))
-                        return foo;
+                foreach (Tekla.Technology.Akit.Ail.Boolean val in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Boolean)))
+                    if (val.ToString().Equals(returnValue))
+                        return val;
                 return (Tekla.Technology.Akit.Ail.Boolean)(-1);
             }
             set { HelperFunctions.SetString(_id, "EXPANDY", value.ToString()); }
@@ -108,9 +108,9 @@ namespace Tekla.Technology.Akit.Internal.Ail
 		{
 			get {
                 string returnValue = HelperFunctions.GetString(_id, "ATTACHX");
-                foreach (Tekla.Technology.Akit.Ail.Attachx foo in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Attachx)))
-                    if (foo.ToString().Equals(returnValue))
-                        return foo;
+                foreach (Tekla.Technology.Akit.Ail.Attachx val in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Attachx)))
+                    if (val.ToString().Equals(returnValue))
+                        return val;
                 return (Tekla.Technology.Akit.Ail.Attachx)(-1);
             }
 			set { HelperFunctions.SetString(_id, "ATTACHX", value.ToString()); }
@@ -121,9 +121,9 @@ namespace Tekla.Technology.Akit.Internal.Ail
 			get
 			{
                 string returnValue = HelperFunctions.GetString(_id, "ATTACHY");
-                foreach (Tekla.Technology.Akit.Ail.Attachy foo in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Attachy)))
-                    if (foo.ToString().Equals(returnValue))
-                        return foo;
+                foreach (Tekla.Technology.Akit.Ail.Attachy val in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Attachy)))
+                    if (val.ToString().Equals(returnValue))
+                        return val;
                 return (Tekla.Technology.Akit.Ail.Attachy)(-1);
 			}
 			set { HelperFunctions.SetString(_id, "ATTACHY", value.ToString()); }
@@ -162,9 +162,9 @@ namespace Tekla.Technology.Akit.Internal.Ail
             get
             {
                 string returnValue = HelperFunctions.GetString(_id, "FLAGS");
-                foreach (Tekla.Technology.Akit.Ail.Flags foo in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Flags)))
-                    if (foo.ToString().Equals(returnValue))
-                        return foo;
+                foreach (Tekla.Technology.Akit.Ail.Flags val in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Flags)))
+                    if (val.ToString().Equals(returnValue))
+                        return val;
                 return (Tekla.Technology.Akit.Ail.Flags)(-1);
             }
             set { HelperFunctions.SetString(_id, "FLAGS", value.ToString()); }
@@ -253,9 +253,9 @@ namespace Tekla.Technology.Akit.Internal.Ail
             get
             {
                 string returnValue = HelperFunctions.GetString(_id, "FONT");
-                foreach (Tekla.Technology.Akit.Ail.Font foo in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Font)))
-                    if (foo.ToString().Equals(returnValue))
-                        return foo;
+                foreach (Tekla.Technology.Akit.Ail.Font val in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Font)))
+                    if (val.ToString().Equals(returnValue))
+                        return val;
                 return (Tekla.Technology.Akit.Ail.Font)(-1);
             }
             set { HelperFunctions.SetString(_id, "FONT", value.ToString()); }
@@ -282,9 +282,9 @@ namespace Tekla.Technology.Akit.Internal.Ail
             get
             {
                 string returnValue = HelperFunctions.GetString(_id, "SENSITIVE");
-                foreach (Tekla.Technology.Akit.Ail.Boolean foo in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Boolean)))
-                    if (foo.ToString().Equals(returnValue))
-                        return foo;
+                foreach (Tekla.Technology.Akit.Ail.Boolean val in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Boolean)))
+                    if (val.ToString().Equals(returnValue))
+                        return val;
                 return (Tekla.Technology.Akit.Ail.Boolean)(-1);
             }
             set { HelperFunctions.SetString(_id, "SENSITIVE", value.ToString()); }
@@ -294,9 +294,9 @@ namespace Tekla.Technology.Akit.Internal.Ail
         {
             get { 
                 string returnValue = HelperFunctions.GetString(_id, "MANAGED");
-                foreach (Tekla.Technology.Akit.Ail.Boolean foo in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Boolean)))
-                    if (foo.ToString().Equals(returnValue))
-                        return foo;
+                foreach (Tekla.Technology.Akit.Ail.Boolean val in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Boolean)))
+                    if (val.ToString().Equals(returnValue))
+                        return val;
                 return (Tekla.Technology.Akit.Ail.Boolean) (-1);
             }
             set { HelperFunctions.SetString(_id, "MANAGED", value.ToString()); }
@@ -334,9 +334,9 @@ namespace Tekla.Technology.Akit.Internal.Ail
         {
             get { 
                 string returnValue = HelperFunctions.GetString(_id, "REQUIRED");
-                foreach (Tekla.Technology.Akit.Ail.Boolean foo in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Boolean)))
-                    if (foo.ToString().Equals(returnValue))
-                        return foo;
+                foreach (Tekla.Technology.Akit.Ail.Boolean val in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Boolean)))
+                    if (val.ToString().Equals(returnValue))
+                        return val;
                 return (Tekla.Technology.Akit.Ail.Boolean)(-1);
             }
             set { HelperFunctions.SetString(_id, "REQUIRED", value.ToString()); }
@@ -347,9 +347,9 @@ namespace Tekla.Technology.Akit.Internal.Ail
             get
             {
                 string returnValue = HelperFunctions.GetString(_id, "EDITABLE");
-                foreach (Tekla.Technology.Akit.Ail.Boolean foo in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Boolean)))
-                    if (foo.ToString().Equals(returnValue))
-                        return foo;
+                foreach (Tekla.Technology.Akit.Ail.Boolean val in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Boolean)))
+                    if (val.ToString().Equals(returnValue))
+                        return val;
                 return (Tekla.Technology.Akit.Ail.Boolean)(-1);
             }
             set { HelperFunctions.SetString(_id, "EDITABLE", value.ToString()); }

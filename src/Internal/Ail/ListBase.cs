@@ -77,11 +77,11 @@ namespace Tekla.Technology.Akit.Internal.Ail {
         /// </summary>
         public Tekla.Technology.Akit.Ail.Boolean Expandx {
             get {
-                string stmp = HelperFunctions.GetString(_id, "EXPANDX");
-                foreach (Technology.Akit.Ail.Boolean tmp in System.Enum.GetValues(
+                string str = HelperFunctions.GetString(_id, "EXPANDX");
+                foreach (Technology.Akit.Ail.Boolean val in System.Enum.GetValues(
                     typeof(Technology.Akit.Ail.Boolean))) {
-                    if (tmp.ToString().Equals(stmp)) {
-                        return tmp;
+                    if (val.ToString().Equals(str)) {
+                        return val;
                     }
                 }
                 return Technology.Akit.Ail.Boolean.UNDEFINED;
@@ -96,11 +96,11 @@ namespace Tekla.Technology.Akit.Internal.Ail {
 
         public Tekla.Technology.Akit.Ail.Boolean Expandy {
             get {
-                string stmp = HelperFunctions.GetString(_id, "EXPANDY");
-                foreach (Technology.Akit.Ail.Boolean tmp in System.Enum.GetValues(
+                string str = HelperFunctions.GetString(_id, "EXPANDY");
+                foreach (Technology.Akit.Ail.Boolean val in System.Enum.GetValues(
                     typeof(Technology.Akit.Ail.Boolean))) {
-                    if (tmp.ToString().Equals(stmp)) {
-                        return tmp;
+                    if (val.ToString().Equals(str)) {
+                        return val;
                     }
                 }
                 return Technology.Akit.Ail.Boolean.UNDEFINED;
@@ -117,11 +117,11 @@ namespace Tekla.Technology.Akit.Internal.Ail {
         /// </summary>
         public Tekla.Technology.Akit.Ail.Attachx Attachx {
             get {
-                string stmp = HelperFunctions.GetString(_id, "ATTACHX");
-                foreach (Technology.Akit.Ail.Attachx tmp in System.Enum.GetValues(
+                string str = HelperFunctions.GetString(_id, "ATTACHX");
+                foreach (Technology.Akit.Ail.Attachx val in System.Enum.GetValues(
                     typeof(Technology.Akit.Ail.Attachx))) {
-                    if (tmp.ToString().Equals(stmp)) {
-                        return tmp;
+                    if (val.ToString().Equals(str)) {
+                        return val;
                     }
                 }
                 return Technology.Akit.Ail.Attachx.UNDEFINED;
@@ -134,11 +134,11 @@ namespace Tekla.Technology.Akit.Internal.Ail {
 
         public Tekla.Technology.Akit.Ail.Attachy Attachy {
             get {
-                string stmp = HelperFunctions.GetString(_id, "ATTACHY");
-                foreach (Technology.Akit.Ail.Attachy tmp in System.Enum.GetValues(
+                string str = HelperFunctions.GetString(_id, "ATTACHY");
+                foreach (Technology.Akit.Ail.Attachy val in System.Enum.GetValues(
                     typeof(Technology.Akit.Ail.Attachy))) {
-                    if (tmp.ToString().Equals(stmp)) {
-                        return tmp;
+                    if (val.ToString().Equals(str)) {
+                        return val;
                     }
                 }
                 return Technology.Akit.Ail.Attachy.UNDEFINED;
@@ -151,11 +151,11 @@ namespace Tekla.Technology.Akit.Internal.Ail {
 
         public Tekla.Technology.Akit.Ail.Font Font {
             get {
-                string stmp = HelperFunctions.GetString(_id, "FONT");
-                foreach (Technology.Akit.Ail.Font tmp in System.Enum.GetValues(
+                string str = HelperFunctions.GetString(_id, "FONT");
+                foreach (Technology.Akit.Ail.Font val in System.Enum.GetValues(
                     typeof(Technology.Akit.Ail.Font))) {
-                    if (tmp.ToString().Equals(stmp)) {
-                        return tmp;
+                    if (val.ToString().Equals(str)) {
+                        return val;
                     }
                 }
                 return Technology.Akit.Ail.Font.UNDEFINED;
@@ -168,11 +168,11 @@ namespace Tekla.Technology.Akit.Internal.Ail {
 
         public Tekla.Technology.Akit.Ail.Selection Selection {
             get {
-                string stmp = HelperFunctions.GetString(_id, "SELECTION");
-                foreach (Technology.Akit.Ail.Selection tmp in System.Enum.GetValues(
+                string str = HelperFunctions.GetString(_id, "SELECTION");
+                foreach (Technology.Akit.Ail.Selection val in System.Enum.GetValues(
                     typeof(Technology.Akit.Ail.Selection))) {
-                    if (tmp.ToString().Equals(stmp)) {
-                        return tmp;
+                    if (val.ToString().Equals(str)) {
+                        return val;
                     }
                 }
                 return Technology.Akit.Ail.Selection.UNDEFINED;
@@ -261,11 +261,11 @@ namespace Tekla.Technology.Akit.Internal.Ail {
         /// </summary>
         public Tekla.Technology.Akit.Ail.Boolean Enabled {
             get {
-                string stmp = HelperFunctions.GetString(_id, "SENSITIVE");
-                foreach (Technology.Akit.Ail.Boolean tmp in System.Enum.GetValues(
+                string str = HelperFunctions.GetString(_id, "SENSITIVE");
+                foreach (Technology.Akit.Ail.Boolean val in System.Enum.GetValues(
                     typeof(Technology.Akit.Ail.Boolean))) {
-                    if (tmp.ToString().Equals(stmp)) {
-                        return tmp;
+                    if (val.ToString().Equals(str)) {
+                        return val;
                     }
                 }
                 return Technology.Akit.Ail.Boolean.UNDEFINED;
@@ -278,11 +278,11 @@ namespace Tekla.Technology.Akit.Internal.Ail {
 
         public Tekla.Technology.Akit.Ail.Boolean Managed {
             get {
-                string stmp = HelperFunctions.GetString(_id, "MANAGED");
-                foreach (Technology.Akit.Ail.Boolean tmp in System.Enum.GetValues(
+                string str = HelperFunctions.GetString(_id, "MANAGED");
+                foreach (Technology.Akit.Ail.Boolean val in System.Enum.GetValues(
                     typeof(Technology.Akit.Ail.Boolean))) {
-                    if (tmp.ToString().Equals(stmp)) {
-                        return tmp;
+                    if (val.ToString().Equals(str)) {
+                        return val;
                     }
                 }
                 return Technology.Akit.Ail.Boolean.UNDEFINED;

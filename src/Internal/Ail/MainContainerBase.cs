@@ -72,11 +72,11 @@ namespace Tekla.Technology.Akit.Internal.Ail {
         /// </summary>
         public Tekla.Technology.Akit.Ail.Boolean Enabled {
             get {
-                string stmp = HelperFunctions.GetString(_id, "SENSITIVE");
-                foreach (Technology.Akit.Ail.Boolean tmp in System.Enum.GetValues(
+                string str = HelperFunctions.GetString(_id, "SENSITIVE");
+                foreach (Technology.Akit.Ail.Boolean val in System.Enum.GetValues(
                     typeof(Technology.Akit.Ail.Boolean))) {
-                    if (tmp.ToString().Equals(stmp)) {
-                        return tmp;
+                    if (val.ToString().Equals(str)) {
+                        return val;
                     }
                 }
                 return Technology.Akit.Ail.Boolean.UNDEFINED;
@@ -89,11 +89,11 @@ namespace Tekla.Technology.Akit.Internal.Ail {
 
         public Tekla.Technology.Akit.Ail.Boolean Managed {
             get {
-                string stmp = HelperFunctions.GetString(_id, "MANAGED");
-                foreach (Technology.Akit.Ail.Boolean tmp in System.Enum.GetValues(
+                string str = HelperFunctions.GetString(_id, "MANAGED");
+                foreach (Technology.Akit.Ail.Boolean val in System.Enum.GetValues(
                     typeof(Technology.Akit.Ail.Boolean))) {
-                    if (tmp.ToString().Equals(stmp)) {
-                        return tmp;
+                    if (val.ToString().Equals(str)) {
+                        return val;
                     }
                 }
                 return Technology.Akit.Ail.Boolean.UNDEFINED;

@@ -39,11 +39,11 @@ namespace Tekla.Technology.Akit.Internal.Ail {
         /// </summary>
         public Tekla.Technology.Akit.Ail.Menuclass Class {
             get {
-                string stmp = HelperFunctions.GetString(_id, "CLASS");
-                foreach (Technology.Akit.Ail.Menuclass tmp in System.Enum.GetValues(
+                string str = HelperFunctions.GetString(_id, "CLASS");
+                foreach (Technology.Akit.Ail.Menuclass val in System.Enum.GetValues(
                     typeof(Technology.Akit.Ail.Menuclass))) {
-                    if (tmp.ToString().Equals(stmp)) {
-                        return tmp;
+                    if (val.ToString().Equals(str)) {
+                        return val;
                     }
                 }
                 return Technology.Akit.Ail.Menuclass.UNDEFINED;

@@ -113,13 +113,13 @@ namespace Tekla.Technology.Akit.Internal.Ail
       {
         // Choice settings are kept as text and matched against the option names, so the stored
         // text must equal an option name exactly, with the same case.
-        string x = HelperFunctions.GetString(_id, "STRETCH");
+        string str = HelperFunctions.GetString(_id, "STRETCH");
 
         // Options are tried in enum value order and the first name that matches wins.
-        foreach (Boolean i in Enum.GetValues(typeof(Boolean)))
+        foreach (Boolean val in Enum.GetValues(typeof(Boolean)))
         {
-          if (i.ToString().Equals(x))
-            return i;
+          if (val.ToString().Equals(str))
+            return val;
         }
 
         // When no option name matches, including empty text, the getter returns -1 cast to the
@@ -139,12 +139,12 @@ namespace Tekla.Technology.Akit.Internal.Ail
       {
         // Same text-to-option lookup as Stretch, returning -1 when the stored text is not an
         // option name.
-        string x = HelperFunctions.GetString(_id, "EXPANDX");
+        string str = HelperFunctions.GetString(_id, "EXPANDX");
 
-        foreach (Boolean i in Enum.GetValues(typeof(Boolean)))
+        foreach (Boolean val in Enum.GetValues(typeof(Boolean)))
         {
-          if (i.ToString().Equals(x))
-            return i;
+          if (val.ToString().Equals(str))
+            return val;
         }
 
         return (Boolean)(-1);
@@ -159,12 +159,12 @@ namespace Tekla.Technology.Akit.Internal.Ail
       {
         // Same text-to-option lookup as Stretch, returning -1 when the stored text is not an
         // option name.
-        string x = HelperFunctions.GetString(_id, "EXPANDY");
+        string str = HelperFunctions.GetString(_id, "EXPANDY");
 
-        foreach (Boolean i in Enum.GetValues(typeof(Boolean)))
+        foreach (Boolean val in Enum.GetValues(typeof(Boolean)))
         {
-          if (i.ToString().Equals(x))
-            return i;
+          if (val.ToString().Equals(str))
+            return val;
         }
 
         return (Boolean)(-1);
@@ -178,12 +178,12 @@ namespace Tekla.Technology.Akit.Internal.Ail
       get
       {
         // Horizontal attachment is stored as the Attachx option name; unmatched text gives -1.
-        string x = HelperFunctions.GetString(_id, "ATTACHX");
+        string str = HelperFunctions.GetString(_id, "ATTACHX");
 
-        foreach (Attachx i in Enum.GetValues(typeof(Attachx)))
+        foreach (Attachx val in Enum.GetValues(typeof(Attachx)))
         {
-          if (i.ToString().Equals(x))
-            return i;
+          if (val.ToString().Equals(str))
+            return val;
         }
 
         return (Attachx)(-1);
@@ -197,12 +197,12 @@ namespace Tekla.Technology.Akit.Internal.Ail
       get
       {
         // Vertical attachment is stored as the Attachy option name; unmatched text gives -1.
-        string x = HelperFunctions.GetString(_id, "ATTACHY");
+        string str = HelperFunctions.GetString(_id, "ATTACHY");
 
-        foreach (Attachy i in Enum.GetValues(typeof(Attachy)))
+        foreach (Attachy val in Enum.GetValues(typeof(Attachy)))
         {
-          if (i.ToString().Equals(x))
-            return i;
+          if (val.ToString().Equals(str))
+            return val;
         }
 
         return (Attachy)(-1);
@@ -216,12 +216,12 @@ namespace Tekla.Technology.Akit.Internal.Ail
       get
       {
         // Font here is the dialog font option, not a drawing font; unmatched text gives -1.
-        string x = HelperFunctions.GetString(_id, "FONT");
+        string str = HelperFunctions.GetString(_id, "FONT");
 
-        foreach (Font i in Enum.GetValues(typeof(Font)))
+        foreach (Font val in Enum.GetValues(typeof(Font)))
         {
-          if (i.ToString().Equals(x))
-            return i;
+          if (val.ToString().Equals(str))
+            return val;
         }
 
         return (Font)(-1);
@@ -235,12 +235,12 @@ namespace Tekla.Technology.Akit.Internal.Ail
       get
       {
         // Selection mode is stored as its option name; unmatched text gives -1.
-        string x = HelperFunctions.GetString(_id, "SELECTION");
+        string str = HelperFunctions.GetString(_id, "SELECTION");
 
-        foreach (Selection i in Enum.GetValues(typeof(Selection)))
+        foreach (Selection val in Enum.GetValues(typeof(Selection)))
         {
-          if (i.ToString().Equals(x))
-            return i;
+          if (val.ToString().Equals(str))
+            return val;
         }
 
         return (Selection)(-1);
@@ -328,12 +328,12 @@ namespace Tekla.Technology.Akit.Internal.Ail
       {
         // Same text-to-option lookup as Stretch, returning -1 when the stored text is not an
         // option name.
-        string x = HelperFunctions.GetString(_id, "WRAP");
+        string str = HelperFunctions.GetString(_id, "WRAP");
 
-        foreach (Boolean i in Enum.GetValues(typeof(Boolean)))
+        foreach (Boolean val in Enum.GetValues(typeof(Boolean)))
         {
-          if (i.ToString().Equals(x))
-            return i;
+          if (val.ToString().Equals(str))
+            return val;
         }
 
         return (Boolean)(-1);
@@ -356,12 +356,12 @@ namespace Tekla.Technology.Akit.Internal.Ail
       get
       {
         // Unmatched stored text gives -1, which is neither enabled nor disabled.
-        string x = HelperFunctions.GetString(_id, "SENSITIVE");
+        string str = HelperFunctions.GetString(_id, "SENSITIVE");
 
-        foreach (Boolean i in Enum.GetValues(typeof(Boolean)))
+        foreach (Boolean val in Enum.GetValues(typeof(Boolean)))
         {
-          if (i.ToString().Equals(x))
-            return i;
+          if (val.ToString().Equals(str))
+            return val;
         }
 
         return (Boolean)(-1);
@@ -376,12 +376,12 @@ namespace Tekla.Technology.Akit.Internal.Ail
       {
         // Same text-to-option lookup as Stretch, returning -1 when the stored text is not an
         // option name.
-        string x = HelperFunctions.GetString(_id, "MANAGED");
+        string str = HelperFunctions.GetString(_id, "MANAGED");
 
-        foreach (Boolean i in Enum.GetValues(typeof(Boolean)))
+        foreach (Boolean val in Enum.GetValues(typeof(Boolean)))
         {
-          if (i.ToString().Equals(x))
-            return i;
+          if (val.ToString().Equals(str))
+            return val;
         }
 
         return (Boolean)(-1);
@@ -403,12 +403,12 @@ namespace Tekla.Technology.Akit.Internal.Ail
       get
       {
         // Enter direction uses the general Attach options, not Attachx or Attachy.
-        string x = HelperFunctions.GetString(_id, "ENTERDIRECTION");
+        string str = HelperFunctions.GetString(_id, "ENTERDIRECTION");
 
-        foreach (Attach i in Enum.GetValues(typeof(Attach)))
+        foreach (Attach val in Enum.GetValues(typeof(Attach)))
         {
-          if (i.ToString().Equals(x))
-            return i;
+          if (val.ToString().Equals(str))
+            return val;
         }
 
         return (Attach)(-1);
@@ -446,12 +446,12 @@ namespace Tekla.Technology.Akit.Internal.Ail
       {
         // Same text-to-option lookup as Stretch, returning -1 when the stored text is not an
         // option name.
-        string x = HelperFunctions.GetString(_id, "GRID");
+        string str = HelperFunctions.GetString(_id, "GRID");
 
-        foreach (Boolean i in Enum.GetValues(typeof(Boolean)))
+        foreach (Boolean val in Enum.GetValues(typeof(Boolean)))
         {
-          if (i.ToString().Equals(x))
-            return i;
+          if (val.ToString().Equals(str))
+            return val;
         }
 
         return (Boolean)(-1);

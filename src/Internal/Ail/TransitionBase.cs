@@ -19,9 +19,9 @@ namespace Tekla.Technology.Akit.Internal.Ail
 				// else, missing text included, yields the -1 sentinel, so callers should check for
 				// it before using the value.
 				string s = HelperFunctions.GetString(_id, "REASON");
-				foreach (Tekla.Technology.Akit.Ail.Reason valustesti in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Reason)))
+				foreach (Tekla.Technology.Akit.Ail.Reason val in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Reason)))
 				{
-					if (valustesti.ToString().Equals(s)) return valustesti;
+					if (val.ToString().Equals(s)) return val;
 				}
 				return (Reason)(-1);
 			}
@@ -49,9 +49,9 @@ namespace Tekla.Technology.Akit.Internal.Ail
 			get
 			{
 				string s = HelperFunctions.GetString(_id, "REASONCLICK");
-				foreach (Tekla.Technology.Akit.Ail.Reasonclick valustesti in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Reasonclick)))
+				foreach (Tekla.Technology.Akit.Ail.Reasonclick val in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Reasonclick)))
 				{
-					if (valustesti.ToString().Equals(s)) return valustesti;
+					if (val.ToString().Equals(s)) return val;
 				}
 				return (Reasonclick)(-1);
 			}
@@ -66,9 +66,9 @@ namespace Tekla.Technology.Akit.Internal.Ail
 			get
 			{
 				string s = HelperFunctions.GetString(_id, "REASONBUTTON");
-				foreach (Tekla.Technology.Akit.Ail.Buttonclass valustesti in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Buttonclass)))
+				foreach (Tekla.Technology.Akit.Ail.Buttonclass val in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Buttonclass)))
 				{
-					if (valustesti.ToString().Equals(s)) return valustesti;
+					if (val.ToString().Equals(s)) return val;
 				}
 				return (Buttonclass)(-1);
 			}

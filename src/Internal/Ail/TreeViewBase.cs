@@ -93,9 +93,9 @@ namespace Tekla.Technology.Akit.Internal.Ail
 				// returns the -1 sentinel. The same pattern is used by every enum-typed property
 				// in this class.
 				string s = HelperFunctions.GetString(_id, "EXPANDX");
-				foreach (Tekla.Technology.Akit.Ail.Boolean valustesti in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Boolean)))
+				foreach (Tekla.Technology.Akit.Ail.Boolean val in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Boolean)))
 				{
-					if (valustesti.ToString().Equals(s)) return valustesti;
+					if (val.ToString().Equals(s)) return val;
 				}
 				return (Tekla.Technology.Akit.Ail.Boolean)(-1);
 			}
@@ -112,9 +112,9 @@ namespace Tekla.Technology.Akit.Internal.Ail
 			get
 			{
 				string s = HelperFunctions.GetString(_id, "EXPANDY");
-				foreach (Tekla.Technology.Akit.Ail.Boolean valustesti in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Boolean)))
+				foreach (Tekla.Technology.Akit.Ail.Boolean val in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Boolean)))
 				{
-					if (valustesti.ToString().Equals(s)) return valustesti;
+					if (val.ToString().Equals(s)) return val;
 				}
 				return (Tekla.Technology.Akit.Ail.Boolean)(-1);
 			}
@@ -129,9 +129,9 @@ namespace Tekla.Technology.Akit.Internal.Ail
 			get
 			{
 				string s = HelperFunctions.GetString(_id, "ATTACHX");
-				foreach (Tekla.Technology.Akit.Ail.Attachx valustesti in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Attachx)))
+				foreach (Tekla.Technology.Akit.Ail.Attachx val in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Attachx)))
 				{
-					if (valustesti.ToString().Equals(s)) return valustesti;
+					if (val.ToString().Equals(s)) return val;
 				}
 				return (Attachx)(-1);
 			}
@@ -146,9 +146,9 @@ namespace Tekla.Technology.Akit.Internal.Ail
 			get
 			{
 				string s = HelperFunctions.GetString(_id, "ATTACHY");
-				foreach (Tekla.Technology.Akit.Ail.Attachy valustesti in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Attachy)))
+				foreach (Tekla.Technology.Akit.Ail.Attachy val in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Attachy)))
 				{
-					if (valustesti.ToString().Equals(s)) return valustesti;
+					if (val.ToString().Equals(s)) return val;
 				}
 				return (Attachy)(-1);
 			}
@@ -163,9 +163,9 @@ namespace Tekla.Technology.Akit.Internal.Ail
 			get
 			{
 				string s = HelperFunctions.GetString(_id, "FONT");
-				foreach (Tekla.Technology.Akit.Ail.Font valustesti in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Font)))
+				foreach (Tekla.Technology.Akit.Ail.Font val in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Font)))
 				{
-					if (valustesti.ToString().Equals(s)) return valustesti;
+					if (val.ToString().Equals(s)) return val;
 				}
 				return (Font)(-1);
 			}
@@ -180,9 +180,9 @@ namespace Tekla.Technology.Akit.Internal.Ail
 			get
 			{
 				string s = HelperFunctions.GetString(_id, "EDITABLE");
-				foreach (Tekla.Technology.Akit.Ail.Boolean valustesti in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Boolean)))
+				foreach (Tekla.Technology.Akit.Ail.Boolean val in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Boolean)))
 				{
-					if (valustesti.ToString().Equals(s)) return valustesti;
+					if (val.ToString().Equals(s)) return val;
 				}
 				return (Tekla.Technology.Akit.Ail.Boolean)(-1);
 			}
@@ -331,9 +331,9 @@ namespace Tekla.Technology.Akit.Internal.Ail
 				// Enabled is stored under the SENSITIVE key, so the property name and the
 				// attribute name differ.
 				string s = HelperFunctions.GetString(_id, "SENSITIVE");
-				foreach (Tekla.Technology.Akit.Ail.Boolean valustesti in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Boolean)))
+				foreach (Tekla.Technology.Akit.Ail.Boolean val in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Boolean)))
 				{
-					if (valustesti.ToString().Equals(s)) return valustesti;
+					if (val.ToString().Equals(s)) return val;
 				}
 				return (Tekla.Technology.Akit.Ail.Boolean)(-1);
 			}
@@ -348,9 +348,9 @@ namespace Tekla.Technology.Akit.Internal.Ail
 			get
 			{
 				string s = HelperFunctions.GetString(_id, "MANAGED");
-				foreach (Tekla.Technology.Akit.Ail.Boolean valustesti in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Boolean)))
+				foreach (Tekla.Technology.Akit.Ail.Boolean val in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Boolean)))
 				{
-					if (valustesti.ToString().Equals(s)) return valustesti;
+					if (val.ToString().Equals(s)) return val;
 				}
 				return (Tekla.Technology.Akit.Ail.Boolean)(-1);
 			}
@@ -404,9 +404,9 @@ namespace Tekla.Technology.Akit.Internal.Ail
 				string s = HelperFunctions.GetString(_id, "CHECKBOXES");
 				// An unrecognised checkbox setting returns the -1 sentinel, which matches no named
 				// member.
-				foreach (Tekla.Technology.Akit.Ail.Treecheckbox valustesti in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Treecheckbox)))
+				foreach (Tekla.Technology.Akit.Ail.Treecheckbox val in Enum.GetValues(typeof(Tekla.Technology.Akit.Ail.Treecheckbox)))
 				{
-					if (valustesti.ToString().Equals(s)) return valustesti;
+					if (val.ToString().Equals(s)) return val;
 				}
 				return (Treecheckbox)(-1);
 			}

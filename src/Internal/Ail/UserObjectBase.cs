@@ -43,7 +43,7 @@ namespace Tekla.Technology.Akit.Internal.Ail
 		#endregion Attributes
 
 
-		#region Constructor and pulic methods
+		#region Constructor and public methods
 		public UserObjectBase() { }
 
 		public UserObjectBase(int id)

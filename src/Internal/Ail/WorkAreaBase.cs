@@ -294,7 +294,7 @@ namespace Tekla.Technology.Akit.Internal.Ail
 		#endregion Objects
 
 
-		#region Constructor and pulic methods
+		#region Constructor and public methods
 		/// <summary>
 		/// Leaves the handle at 0. Only a derived class can set Id to point the wrapper at a native
 		/// object.

@@ -72,7 +72,7 @@ namespace Tekla.Technology.Akit.Internal.Ail
 		#endregion Attributes
 
 
-		#region Constructor and pulic methods
+		#region Constructor and public methods
 		public WorldBase() { }
 
 		public WorldBase(int id)

@@ -99,7 +99,7 @@ namespace Tekla.Technology.Akit.Internal.Ail
 		#endregion Attributes
 
 
-		#region Constructor and pulic methods
+		#region Constructor and public methods
 		public ZoomBase() { }
 
 		public ZoomBase(int id)
